@@ -23,8 +23,6 @@ public class OnTouchDown : MonoBehaviour {
 				var screenPos = Camera.main.ScreenPointToRay (Input.GetTouch (i).position);
 				if (Physics.Raycast (screenPos, out ray)) {
 					ray.transform.gameObject.SendMessage ("OnMouseDown");
-					// Only the first new touch that hits a collider is dispatched per frame.
-					break;
 				}
 			}
 		}
