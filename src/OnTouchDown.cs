@@ -15,14 +15,14 @@ public class OnTouchDown : MonoBehaviour {
 	}
  
 	private void Update() {
-		RaycastHit ray = new RaycastHit();
+		RaycastHit hit = new RaycastHit();
  
 		for (var i = 0; i < Input.touchCount; i++) {
 			var hitTouch = Input.GetTouch(i);
 			if (hitTouch.phase.Equals(TouchPhase.Began)) {
-				var screenPos = Camera.main.ScreenPointToRay (Input.GetTouch (i).position);
-				if (Physics.Raycast (screenPos, out ray)) {
-					ray.transform.gameObject.SendMessage ("OnMouseDown");
+				var ray = Camera.main.ScreenPointToRay (Input.GetTouch (i).position);
+				if (Physics.Raycast (ray, out hit)) {
+					hit.transform.gameObject.SendMessage ("OnMouseDown");
 				}
 			}
 		}
